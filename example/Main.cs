@@ -19,10 +19,10 @@ for (int frame = 1; frame <= 3; frame++)
     scene.Run("Update");
     Console.WriteLine($"score {scene.score.number.text} of {scene.score.TargerNumber.text}, volume {scene.menu.music.volume}, time left {StaticClass.timeleftmins}:{StaticClass.timeleftsec:00.0}");
 }
+var tank = scene.tank;
 foreach (var button in new[] { scene.aim, scene.drive })
 {
     button.onClick.Invoke();
-    var tank = scene.tank;
     Console.WriteLine($"tank: kinematic {scene.body.isKinematic}, turret {scene.turret.enabled}, run {tank.runbtn.activeSelf}, stop {tank.stopbtn.activeSelf}, images {tank.lftimg.activeSelf}");
 }
 scene.debug.rite.onClick.Invoke();
