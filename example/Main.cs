@@ -74,7 +74,7 @@ public class Scene
 
     public void Run(string message)
     {
-        foreach (Behaviour script in new Behaviour[] { car, score, menu, tank, debug, level, timer })
+        foreach (var script in new Behaviour[] { car, score, menu, tank, debug, level, timer })
         {
             script.gameObject.SendMessage(message);
         }

@@ -25,7 +25,11 @@ namespace UnityEngine
         // How the host runs OnEnable, Start and Update: on each enabled behaviour of an active object.
         public void SendMessage(string methodName)
         {
-            foreach (var behaviour in components.OfType<MonoBehaviour>().Where(b => activeSelf && b.enabled))
+            if (!activeSelf)
+            {
+                return;
+            }
+            foreach (var behaviour in components.OfType<MonoBehaviour>().Where(b => b.enabled))
             {
                 behaviour.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(behaviour, null);
             }
