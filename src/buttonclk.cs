@@ -6,8 +6,11 @@ public class buttonclk : MonoBehaviour {
     public Button rite;
 	// Use this for initialization
 	void OnEnable() {
-        // Runs on every enable, and each call adds one more click listener.
         rite.onClick.AddListener(TaskOnClick);
+	}
+
+	void OnDisable() {
+        rite.onClick.RemoveListener(TaskOnClick);
 	}
 
     // Use this for initialization

@@ -55,7 +55,6 @@ namespace UnityEngine
         public static void Log(object message) => System.Console.WriteLine(message);
     }
 
-    // deltaTime is set by the host before each frame.
     public static class Time { public static float deltaTime; }
 }
 
@@ -68,6 +67,8 @@ namespace UnityEngine.Events
         UnityAction listeners;
 
         public void AddListener(UnityAction call) => listeners += call;
+
+        public void RemoveListener(UnityAction call) => listeners -= call;
 
         public void Invoke() => listeners?.Invoke();
     }

@@ -3,8 +3,7 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-// Each test loads the example's scene. The scripts share StaticClass, so the tests sit in one class,
-// which runs them one at a time.
+// Each test loads the example's scene. The scripts share StaticClass, so the tests sit in one class.
 public class JobTests
 {
     Scene scene = new Scene();
@@ -62,6 +61,8 @@ public class JobTests
     [Fact]
     public void DebugButtonClickLogs()
     {
+        scene.Run("OnEnable");
+        scene.Run("OnDisable");
         scene.Run("OnEnable");
         var output = new StringWriter();
         Console.SetOut(output);
