@@ -4,10 +4,8 @@ using UnityEngine.UI;
 public class GetPoint : MonoBehaviour
 {
     public Text number;
-    int savenumber;
 
     public Text TargerNumber;
-    int tnumber;
     public GameObject lvlwin;
     // Use this for initialization
     void Start()
@@ -22,12 +20,10 @@ public class GetPoint : MonoBehaviour
     {
         if (lvlwin.activeSelf == false)
         {
-            tnumber = StaticClass.trgtnmbr;
-            TargerNumber.text = tnumber.ToString();
+            TargerNumber.text = StaticClass.trgtnmbr.ToString();
 
 
-            savenumber = StaticClass.count;
-            number.text = savenumber.ToString();
+            number.text = StaticClass.count.ToString();
         }
         else if (lvlwin.activeSelf == true)
         {
