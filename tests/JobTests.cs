@@ -3,7 +3,8 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-// Each test loads the example's scene. The scripts share StaticClass, so the tests sit in one class.
+// Each test loads the example's scene. The scripts share StaticClass, so the tests sit in one class,
+// which runs them one at a time.
 public class JobTests
 {
     Scene scene = new Scene();
